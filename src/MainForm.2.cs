@@ -284,7 +284,7 @@ namespace Expert_Blackjack_Tutor
 					if (handTwoBlackJackValue > 21)
                     {
 						// hand two bust, dealer hand
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + cVal + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + cVal + suit + ".png");
 
 						#region Handle money
 
@@ -695,7 +695,7 @@ namespace Expert_Blackjack_Tutor
             // The moved card's old picture in hand one's second slot is cleared, and the card is
             // shown as hand two's first card.
             plrPicBox2.Image = null;
-            plrPicBox9.Image = Image.FromFile("blackjack_images\\" + cVal + suit + ".png");
+            plrPicBox9.Image = Image.FromFile("blackjack_images/" + cVal + suit + ".png");
 			#endregion
 
 			#region Setup PlayersHand And PlayersHandTwo
@@ -888,7 +888,7 @@ namespace Expert_Blackjack_Tutor
 					// Handle Player BUST or 21
 					if (handTwoBlackJackValue > 21)
 					{
-						dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + cVal + suit + ".png");
+						dlrPicBox1.Image = Image.FromFile("blackjack_images/" + cVal + suit + ".png");
 
 						if (handTwoBlackJackValue > 21)
 						{
@@ -999,7 +999,7 @@ namespace Expert_Blackjack_Tutor
 					// Handle Player BUST or 21
 					if (handTwoBlackJackValue > 21)
 					{
-						dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + cVal + suit + ".png");
+						dlrPicBox1.Image = Image.FromFile("blackjack_images/" + cVal + suit + ".png");
 
 						if (handTwoBlackJackValue > 21)
 						{

@@ -132,7 +132,7 @@ namespace Expert_Blackjack_Tutor {
                         // of its suit, under a relative "blackjack_images" folder, so it resolves
                         // against the current working directory. Image.FromFile throws if the file
                         // is missing.
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
                         // This turns the hole card face up, after its image has been set above.
                         addDealersHoleCard(dealerHand.getCard(0).Value);
 
@@ -256,7 +256,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
                         msg = "Hand One is a tie.";
@@ -273,7 +273,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\"
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/"
                                 + value + suit + ".png");
 
                             // A lost hand's stake comes off the bankroll and out of the combined
@@ -316,7 +316,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         // A winning hand is paid even money: the stake is added to the bankroll
                         // and removed from the combined bet.
@@ -374,7 +374,7 @@ namespace Expert_Blackjack_Tutor {
                          suit = suit.Substring(0, 1);
                          int x = card.Value;
                          value = x.ToString();
-                         dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit    + ".png");
+                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit    + ".png");
 
                          msg = "Hand Two is a tie.";
 
@@ -389,7 +389,7 @@ namespace Expert_Blackjack_Tutor {
                            suit = suit.Substring(0, 1);
                            int x = card.Value;
                            value = x.ToString();
-                           dlrPicBox1.Image = Image.FromFile("blackjack_images\\"
+                           dlrPicBox1.Image = Image.FromFile("blackjack_images/"
                                + value + suit + ".png");
 
                            money = money - betTwo;
@@ -434,7 +434,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betTwo;
 
@@ -503,7 +503,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
                         msg = "Hand One is a tie.";
@@ -518,7 +518,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit  + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit  + ".png");
 
                             money = money - betOne;
                             bet = bet - betOne;
@@ -557,7 +557,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betOne;
                             lblMoney.Text = "$" + Convert.ToString(money);
@@ -621,7 +621,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
                         msgTwo = "Hand Two is a tie.";
@@ -636,7 +636,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money - betTwo;
                             bet = bet - betTwo;
@@ -675,7 +675,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betTwo;
 
@@ -741,7 +741,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
                         msg = "Hand One is a tie.";
@@ -756,7 +756,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money - betOne;
                             lblMoney.Text = "$" + Convert.ToString(money);
@@ -792,7 +792,7 @@ namespace Expert_Blackjack_Tutor {
                             suit = suit.Substring(0, 1);
                             int x = card.Value;
                             value = x.ToString();
-                            dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                            dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betOne;
                             lblMoney.Text = "$" + Convert.ToString(money);
@@ -845,7 +845,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
                         msgTwo = "Hand Two is a tie.";
@@ -861,7 +861,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money - betTwo;
                         betTwo = 0;
@@ -896,7 +896,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money + betTwo;
 
@@ -1039,7 +1039,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x = card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
                         addDealersHoleCard(dealerHand.getCard(0).Value);
                         txtTrueCount.Text = deck.DeckCount.ToString();
                         money = money + bet;
@@ -1074,7 +1074,7 @@ namespace Expert_Blackjack_Tutor {
                         suit = suit.Substring(0, 1);
                         int x=card.Value;
                         value = x.ToString();
-                        dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                        dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money - bet;
                         lblMoney.Text = "$" + Convert.ToString(money);
@@ -1121,7 +1121,7 @@ namespace Expert_Blackjack_Tutor {
                     suit = suit.Substring(0, 1);
                     int x = card.Value;
                     value = x.ToString();
-                    dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit
+                    dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                         + ".png");
 
                     addDealersHoleCard(dealerHand.getCard(0).Value);
@@ -1153,7 +1153,7 @@ namespace Expert_Blackjack_Tutor {
                     suit = suit.Substring(0, 1);
                     int x = card.Value;
                     value = x.ToString();
-                    dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                    dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
                     money = money - bet;
                     lblMoney.Text = "$" + Convert.ToString(money);
                     bet = bet - betOne;
@@ -1190,7 +1190,7 @@ namespace Expert_Blackjack_Tutor {
                     suit = suit.Substring(0, 1);
                     int x = card.Value;
                     value = x.ToString();
-                    dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                    dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                     money = money + bet;
                     lblMoney.Text = "$" + Convert.ToString(money);
@@ -1226,7 +1226,7 @@ namespace Expert_Blackjack_Tutor {
                 suit = suit.Substring(0, 1);
                 int z = card.Value;
                 value = z.ToString();
-                dlrPicBox1.Image = Image.FromFile("blackjack_images\\" + value + suit + ".png");
+                dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                 addDealersHoleCard(dealerHand.getCard(0).Value);
 

@@ -550,10 +550,11 @@ namespace Expert_Blackjack_Tutor
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            // The starting deck is built from numDecks and shuffled before any hand is dealt.
-            cmbLocation.SelectedItem = 1;  //Intializing to 1st location
+            // The starting deck is built from numDecks and shuffled before any hand is dealt. The
+            // location stays as the constructor restored it, or unchosen.
             deck = new Deck(numDecks);
             deck.shuffle();
+            backgroundWorker.RunWorkerAsync();
         }
 
 
@@ -708,7 +709,7 @@ namespace Expert_Blackjack_Tutor
             string fn = "help.htm";
 
             //path of current directory.
-            string p = Environment.CurrentDirectory + "\\blackjack_help\\";
+            string p = Environment.CurrentDirectory + "/blackjack_help/";
             
             p = p + fn;
 
@@ -723,7 +724,7 @@ namespace Expert_Blackjack_Tutor
             else //Not shown, then show
             {
                 //path of current directory.
-                p = Environment.CurrentDirectory + "\\blackjack_help\\";
+                p = Environment.CurrentDirectory + "/blackjack_help/";
                 p = p + fn;
 
                 try

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Speech.Synthesis;  // To use the System.Speech reference, I have had to change the Framework version to 4.0,
 // however you will still need to install a speech voice to use this code.
-using System.Speech.AudioFormat;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;	// For external DLL use
 
@@ -117,13 +116,13 @@ namespace Expert_Blackjack_Tutor {
 		          currentPlayersHandNumber = 0;
 		          int playersValue = playersHand.BlackjackValue;
 		          // A value of 17 or more maps to row 11 and a value of 1 maps to row 9. Anything
-		          // else maps to value - 6, so 12 -> 6 and 16 -> 10.
+		          // else maps to value - 6, so 12 -> 6 and 16 -> 10, and 6 or less to row 0.
 		          if(playersValue >= 17 ) {
 		             playersValue = 11;
 		          } else if(playersValue == 1 ) {
 		             playersValue = 9;
 		          } else {
-		             playersValue = playersValue - 6;
+		             playersValue = Math.Max(playersValue - 6, 0);
 		          }
 		          currentPlayersHandNumber = playersValue;
 		          hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();

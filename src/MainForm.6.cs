@@ -71,7 +71,7 @@ namespace Expert_Blackjack_Tutor
         }
         public void ShuffleYesOrNo()
         {
-            SoundPlayer player = new SoundPlayer("blackjack_sounds\\Shuffle.wav");
+            SoundPlayer player = new SoundPlayer("blackjack_sounds/Shuffle.wav");
 
             // The shoe holds numDecks * 52 cards. With 6 decks that is 312, so this branch is hit
             // at exactly 234 cards left (a quarter dealt), the next at exactly 156 (half dealt),

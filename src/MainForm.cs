@@ -115,7 +115,7 @@ namespace Expert_Blackjack_Tutor
         public bool helpShowing;
 
         private SpeechSynthesizer speaker = new SpeechSynthesizer();
-        private SoundPlayer casinoPlayer = new SoundPlayer("blackjack_sounds\\casino.wav");
+        private SoundPlayer casinoPlayer = new SoundPlayer("blackjack_sounds/casino.wav");
 
 
 
@@ -131,12 +131,14 @@ namespace Expert_Blackjack_Tutor
         public MainForm()
         {
             InitializeComponent();
+            FillHintTables();
 
             this.SizeChanged += new System.EventHandler(MainForm_LocationChanged);
             this.LocationChanged += new System.EventHandler(MainForm_LocationChanged);
 
             this.frmHelp = new frmHelp(this);
             this.frmAbt = new frmAbout();
+            this.frmExpired = new frmTrialExpired();
             money = 100.00;
 
            
@@ -224,9 +226,9 @@ namespace Expert_Blackjack_Tutor
                 lblLocation.Text = strLocation;
                 cbCardHints.Visible = true;
                 cbBetHints.Visible = true;
-                // The stake shown here is the stored text. The money field keeps its default of
-                // 100 until a deal writes it back to the label.
+                // The stored stake is shown and becomes the money in play.
                 amtValue = Registry.GetValue("HKEY_CURRENT_USER\\Software\\ObraRia\\ExpertBlackjackTutor\\Game", "Stake", string.Empty).ToString();
+                money = Convert.ToDouble(amtValue);
                 lblMoney.Text = "$" + Convert.ToString(amtValue);
                 txtBet.Text = Convert.ToString(betStart);
             }
