@@ -140,6 +140,7 @@ namespace Expert_Blackjack_Tutor
                         // the program exits.
                         Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\ObraRia\ExpertBlackjackTutor\Game", "Stake", 100);
                         Application.Exit();
+                        return;
                     }
                     MessageBox.Show("You cannot bet more than you have!");
                     Registry.SetValue(@"HKEY_CURRENT_USER\Software\ObraRia\ExpertBlackjackTutor\Game", "Stake", money);
