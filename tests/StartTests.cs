@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Expert_Blackjack_Tutor;
@@ -39,11 +40,22 @@ public class StartTests
     {
         // The trial day is written the way the program writes it.
         string fifteenDaysAgo = Convert.ToInt64(DateTime.Now.AddDays(-15).ToString("yyyyMMdd")).ToString("X");
+        bool expiredShown = false;
+        Timer reader = new Timer { Interval = 50 };
+        reader.Tick += delegate
+        {
+            foreach (Form expired in Application.OpenForms.OfType<frmTrialExpired>().ToList())
+            {
+                expiredShown = true;
+                expired.Close();
+            }
+        };
+        reader.Start();
         using (Table table = new Table(show: false, beforeStart: () => Registry.SetValue(Table.Themes, "Current", fifteenDaysAgo)))
         {
+            reader.Stop();
+            Assert.True(expiredShown);
             Assert.True(table.RunsToItsEnd(delegate { }));
-            // Application.Exit closes the forms that are shown: the expired window was one.
-            Assert.True(table.Get<Form>("frmExpired").IsDisposed);
         }
     }
 
