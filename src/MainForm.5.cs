@@ -286,15 +286,14 @@ namespace Expert_Blackjack_Tutor {
 			      hint = tableSoftTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
     			  return hint;
 		       }
-		       // A hard eight is split by its make-up. 6-2 uses row 1 and 5-3 uses row 2. A 4-4
-		       // never gets here because the pair test comes first.
+		       // A hard eight is split by its make-up. 6-2 uses row 1 and every other eight row 2.
+		       // A 4-4 never gets here because the pair test comes first.
 		       if(playersBlackJackValue == 8 ) {
 			      if((playersHand.getCard(0).ValueAsString == "6" && playersHand.getCard(1).ValueAsString == "2")
 			      | (playersHand.getCard(1).ValueAsString == "6" && playersHand.getCard(0).ValueAsString == "2")) {
 			         currentPlayersHandNumber = 1;
 			         hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
-			      } else if((playersHand.getCard(0).ValueAsString == "5" && playersHand.getCard(1).ValueAsString == "3")
-			      | (playersHand.getCard(1).ValueAsString == "5" && playersHand.getCard(0).ValueAsString == "3")) {
+			      } else {
 			         currentPlayersHandNumber = 2;
 			         hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
 			      }

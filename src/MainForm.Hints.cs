@@ -19,8 +19,8 @@ namespace Expert_Blackjack_Tutor
             // Hard totals at most locations: 7 or less, 8 to 16, 17 or more.
             string[] hardNames = { "a hard SEVEN or LESS", "a hard EIGHT", "a hard NINE", "a hard TEN", "a hard ELEVEN", "a hard TWELVE",
                 "a hard THIRTEEN", "a hard FOURTEEN", "a hard FIFTEEN", "a hard SIXTEEN", "a hard SEVENTEEN or MORE" };
-            // Vegas Downtown and Reno/Tahoe Single Deck tell an eight of 6-2 from one of 5-3.
-            string[] hardNamesEightsApart = { "a hard SEVEN or LESS", "a SIX and a TWO", "a FIVE and a THREE", "a hard NINE", "a hard TEN",
+            // Vegas Downtown and Reno/Tahoe Single Deck tell an eight of 6-2 from every other eight.
+            string[] hardNamesEightsApart = { "a hard SEVEN or LESS", "a SIX and a TWO", "a hard EIGHT", "a hard NINE", "a hard TEN",
                 "a hard ELEVEN", "a hard TWELVE", "a hard THIRTEEN", "a hard FOURTEEN", "a hard FIFTEEN", "a hard SIXTEEN", "a hard SEVENTEEN or MORE" };
             string[] softNames = { "an ACE and a TWO", "an ACE and a THREE", "an ACE and a FOUR", "an ACE and a FIVE",
                 "an ACE and a SIX", "an ACE and a SEVEN", "an ACE and an EIGHT", "an ACE and a NINE" };

@@ -134,6 +134,7 @@ namespace Expert_Blackjack_Tutor
             DisplayCard(dealerHand.getCard(1), 0, 1);
             txtPlayersCards.Text = playersHand.getCard(0) + "  " + playersHand.getCard(1);
             txtPlayersBlackjackValue.Text = System.Convert.ToString(playersBlackJackValue);
+            txtDealersBlackjackValue.Text = System.Convert.ToString(dealerBlackJackValue);
             txtDealersCards.Text = "********  " + dealerHand.getCard(1);
 
             // The up card counts as DealerHit sums it: tens and faces 10, an ace 11.
@@ -224,6 +225,7 @@ namespace Expert_Blackjack_Tutor
 
             // A lost hand leaves 0 in the bet box; the next hand starts from the opening bet.
             txtBet.Text = Convert.ToString(betStart);
+            txtBet.Focus();
         }
 
         private void ClearSplitState()

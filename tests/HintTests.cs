@@ -68,13 +68,18 @@ public class HintTests
     }
 
     [Fact]
-    public void HintsAtALocationThatTellsAnEightOfSixAndTwoFromFiveAndThree()
+    public void HintsAtALocationThatTellsAnEightOfSixAndTwoFromEveryOtherEight()
     {
         using (Table table = new Table())
         {
             table.Choose("Vegas Downtown - Double On Split");
             Assert.Equal("H:HIT with a SIX and a TWO vs. FIVE.:clock.avi", Hint(table, 0, 5, 6, 2));
-            Assert.Equal("H:HIT with a FIVE and a THREE vs. FIVE.:clock.avi", Hint(table, 0, 5, 3, 5));
+            Assert.Equal("H:HIT with a hard EIGHT vs. FIVE.:clock.avi", Hint(table, 0, 5, 3, 5));
+            // A two and a three against a ten, hit into a three-card eight.
+            table.Deal(2, 9, 3, 10, 3);
+            table.Click("btnHit");
+            Assert.Equal("HIT with a hard EIGHT vs. TEN.", table.Get<TextBox>("txtHintText").Text);
+            table.Click("btnStay");
             Assert.Equal("DD:DOUBLE DOWN with a hard ELEVEN vs. an ACE.:clock.avi", Hint(table, 0, 1, 7, 4));
             Assert.Equal("S:STAND with a hard SEVENTEEN or MORE vs. TEN.:clock.avi", Hint(table, 0, 10, 10, 7));
             Assert.Equal("DD:DOUBLE DOWN with an ACE and a SIX vs. THREE.:clock.avi", Hint(table, 0, 3, 6, 1));

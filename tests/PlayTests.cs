@@ -59,6 +59,7 @@ public class PlayTests
             Assert.Equal("$90", table.Get<Label>("lblMoney").Text);
             Assert.True(table.Get<Button>("btnDeal").Enabled);
             Assert.Equal("10", table.Get<TextBox>("txtBet").Text);
+            Assert.True(table.Get<TextBox>("txtBet").Focused);
         }
     }
 
@@ -72,6 +73,7 @@ public class PlayTests
             table.Deal(10, 10, 9, 8);
             table.Click("btnStay");
             Assert.Equal(110, table.Money);
+            Assert.Equal("18", table.Get<Label>("txtDealersBlackjackValue").Text);
 
             table.Deal(10, 10, 7, 9);
             table.Click("btnStay");
