@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Expert_Blackjack_Tutor
 {
@@ -55,6 +57,12 @@ namespace Expert_Blackjack_Tutor
                 }
                 return value;
             }
+        }
+
+        // An ace counts 11 in BlackjackValue.
+        public bool Soft
+        {
+            get { return BlackjackValue != cards.Sum(card => Math.Min(card.Value, 10)); }
         }
     }
 }

@@ -170,7 +170,7 @@ namespace Expert_Blackjack_Tutor
                 	{
 						#region Split BlackJack One
 
-						bSplitBlackJackTwo = true;
+						bSplitBlackJackOne = true;
 
 						//  Player's Hand Two Setup
 						playersHandTwo.addCard(deck.dealCard());
@@ -316,6 +316,7 @@ namespace Expert_Blackjack_Tutor
 
                     	// Hand one still has a stake, so the dealer plays out its hand against it.
                     	DealerHit();
+                    	return;
                 	}
                 	else if (handTwoBlackJackValue == 21)
                 	{
@@ -647,8 +648,8 @@ namespace Expert_Blackjack_Tutor
 
 			if (bet > money)
 			{
-				betOne = betOne + (money / 2);
-				betTwo = betTwo + (money / 2);
+				betOne = money / 2;
+				betTwo = money / 2;
 				bet = betTwo + betOne;
 			}
 
@@ -773,6 +774,16 @@ namespace Expert_Blackjack_Tutor
                 card = playersHandTwo.getCard(1);
                 DisplayCard(card, 2, 1);
                 txtTrueCount.Text = deck.DeckCount.ToString();
+
+                // Get Hint For Hand Two
+                hint = getHint(strLocation, playersHandTwo, dealerHand);
+                items = hint.Split(':');
+                hint = items[0];
+                hintText = items[1];
+                hintVideo = items[2];
+                txtHint.Text = hint;
+                txtHintText.Text = hintText;
+                txtHintText.DeselectAll();
                                 
                 if (cbVoice.Checked == true)
                 {
@@ -805,7 +816,7 @@ namespace Expert_Blackjack_Tutor
                 msg = "You have 21 in Hand Two.";
                 msgTwo = "Dealer will go now.";
             	
-                ShowResults(msg);
+                ShowResults(msg, msgTwo);
                 // Marked done so any later press goes to the hand two branch, not back to hand
                 // one.
                 bPlayersHand_1_Done = true;
@@ -974,7 +985,6 @@ namespace Expert_Blackjack_Tutor
 					// Update Visable Hand 
 					lblHand.Text = "Hand Two";
 					lblPlayersCards.Text = "Hand Two Cards";
-					playersHandTwo.addCard(deck.dealCard());
 					ShuffleYesOrNo();
 					handTwoBlackJackValue = playersHandTwo.BlackjackValue;
 					int possitionOfLastCard = playersHandTwo.CardCount;
@@ -1025,6 +1035,7 @@ namespace Expert_Blackjack_Tutor
 							} 
 						
                         	DealerHit();
+                        	return;
 						}	
 					} 
 					else if (handTwoBlackJackValue == 21)

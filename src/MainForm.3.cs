@@ -79,11 +79,11 @@ namespace Expert_Blackjack_Tutor {
                      txtTrueCount.Text = deck.DeckCount.ToString();
 
                      if (bDlrHits_Soft_17s) {
-                        // A soft hand is detected only by an ace among the first two cards
-                        // together with a total of exactly 17. An ace drawn later does not trigger
-                        // the extra hit.
+                        // A soft 17 is looked for only with an ace among the first two cards,
+                        // where the total is exactly 17 with an ace counted as 11. An ace drawn
+                        // later does not trigger the extra hit.
                         if (dealerHand.getCard(0).Value == 1 || dealerHand.getCard(1).Value == 1) {
-                             if (dealerBlackJackValue == 17) {
+                             if (dealerBlackJackValue == 17 && dealerHand.Soft) {
                                  msg = "At this casino.";
                                  msgTwo = "Dealer hits soft seventeen.";
                                  ShowResults(msg, msgTwo);
@@ -987,7 +987,7 @@ namespace Expert_Blackjack_Tutor {
                     msg = "Dealer hits and get the " + dealerHand.getCard(lastPlace- 1);
                     if (bDlrHits_Soft_17s) {
                         if (dealerHand.getCard(0).Value == 1 || dealerHand.getCard(1).Value == 1) {
-                            if (dealerBlackJackValue == 17) {
+                            if (dealerBlackJackValue == 17 && dealerHand.Soft) {
 
                                 // The up-card total is reset here and rebuilt after the extra card
                                 // is drawn.
@@ -1064,9 +1064,9 @@ namespace Expert_Blackjack_Tutor {
                         return;
                     }
 
-                    // Inside the loop, once the dealer passes the player the hand is lost at once,
-                    // even if the dealer is still below 17.
-                    if (dealerBlackJackValue > playersBlackJackValue) {
+                    // Inside the loop, once the dealer reaches 17 or more and passes the player,
+                    // the hand is lost at once. Below 17 the dealer keeps drawing.
+                    if (dealerBlackJackValue >= 17 && dealerBlackJackValue > playersBlackJackValue) {
                         ShowResults(msg);
 
                         card = dealerHand.getCard(0);

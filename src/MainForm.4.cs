@@ -33,10 +33,10 @@ namespace Expert_Blackjack_Tutor
                     bet = Convert.ToDouble(txtBet.Text);
 
                     //Checking for sufficient funds to go all in
-                    if (betOne*2 > money) //because original bet of betOne needs to be covered
+                    if (betOne*2 + betTwo > money) //because original bet of betOne and betTwo need to be covered
                     {
                         //Just Go all in with a bigger bet
-                        betOne += (money/2);
+                        betOne = money - betTwo;
                         // The combined bet shown in the bet box is always the sum of both split
                         // stakes, so it is rebuilt from betOne and betTwo instead of being taken
                         // from the box.
@@ -267,10 +267,10 @@ namespace Expert_Blackjack_Tutor
                         bet = Convert.ToDouble(txtBet.Text);
 
                         //Checking for sufficient funds to go all in
-                        if (betTwo * 2 > money) //because original bet of betTwo needs to be covered
+                        if (betTwo * 2 + betOne > money) //because original bet of betTwo and betOne need to be covered
                         {
                             //Just Go all in with a bigger bet
-                            betTwo += (money/2);
+                            betTwo = money - betOne;
                             bet = betTwo + betOne;
                             txtBet.Text = Convert.ToString(bet);
                         }
@@ -713,8 +713,6 @@ namespace Expert_Blackjack_Tutor
             
             p = p + fn;
 
-            string s = File.ReadAllText(p);
-
             //Hides form if visible, else Shows
             if (helpShowing)
             {
@@ -768,7 +766,7 @@ namespace Expert_Blackjack_Tutor
             {
                 this.pnlBets.Visible = false;
                 this.txtTrueCount.Visible = false;
-                this.txtUnitBet.Visible = true;
+                this.txtUnitBet.Visible = false;
             }
         }
 

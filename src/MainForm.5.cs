@@ -41,13 +41,13 @@ namespace Expert_Blackjack_Tutor {
                currentDealersHandNumber = dealersValue - 2;
             }
 
-			// The single-deck bet ramp depends on the bQuarterDeck and bHalfDeck flags. The line
-			// after both blocks sets the text to two units in every case.
+			// The single-deck bet ramp depends on the bQuarterDeck and bHalfDeck flags. The text
+			// starts at two units, and either ramp then sets it from the count.
 			if(numDecks == 1) {
+				txtUnitBet.Text = "Bet 2 times unit bet";
 				if(bQuarterDeck) {
 			      if(deck.DeckCount < 0 ) {
-			         // Only a "2" inside the existing text is replaced. The result therefore
-			         // depends on what txtUnitBet already held.
+			         // Only the "2" of the two-unit text is replaced.
 			         txtUnitBet.Text = txtUnitBet.Text.Replace("2", "1");
 			      } else if (deck.DeckCount == 0 ) {
 			         txtUnitBet.Text = txtUnitBet.Text.Replace("2", "2");
@@ -73,8 +73,6 @@ namespace Expert_Blackjack_Tutor {
 			          txtUnitBet.Text = "Bet 6 times unit bet";
 			       }
 				}
-
-				txtUnitBet.Text = "Bet 2 times unit bet";
 			}
 			// The multi-deck ramp reads DeckCount as the count. Counts of -1 or less give 1 unit
 			// and 0 or +1 give 2. The bet then climbs to 12 units at +9 or more, so +4 gives 4
@@ -115,14 +113,14 @@ namespace Expert_Blackjack_Tutor {
 		       if(bSplit && !bPlayersHand_1_Done) {
 		          currentPlayersHandNumber = 0;
 		          int playersValue = playersHand.BlackjackValue;
-		          // A value of 17 or more maps to row 11 and a value of 1 maps to row 9. Anything
-		          // else maps to value - 6, so 12 -> 6 and 16 -> 10, and 6 or less to row 0.
+		          // A value of 17 or more maps to row 11 and a value of 1 maps to row 9. Seven or
+		          // less maps to row 0, and anything else to value - 6, so 12 -> 6 and 16 -> 10.
 		          if(playersValue >= 17 ) {
 		             playersValue = 11;
 		          } else if(playersValue == 1 ) {
 		             playersValue = 9;
 		          } else {
-		             playersValue = Math.Max(playersValue - 6, 0);
+		             playersValue = playersValue <= 7 ? 0 : playersValue - 6;
 		          }
 		          currentPlayersHandNumber = playersValue;
 		          hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
@@ -198,8 +196,8 @@ namespace Expert_Blackjack_Tutor {
 				  hint = tableSplittingPairs[currentPlayersHandNumber, currentDealersHandNumber].Hint();
 				  return hint;
 		       }
-		       // After a split, a pair is looked up with the same pair row as above, but in the
-		       // hard-total table.
+		       // After a split, a pair is not split again: the hard-total table is read at the row
+		       // of its total, in this rule set's layout. Only the count deviations use the pair.
 		       if(playersHand.getCard(0).Value == playersHand.getCard(1).Value && playersHand.CardCount == 2 && bSplit) {
 		          currentPlayersHandNumber = 0;
 		          int playersValue = playersHand.getCard(1).Value;
@@ -250,7 +248,7 @@ namespace Expert_Blackjack_Tutor {
                     }
                  }
 
-		          currentPlayersHandNumber = playersValue;
+		          currentPlayersHandNumber = Math.Min(Math.Max(playersHand.BlackjackValue - 6, 0), 11);
 		          hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
 		          return hint;
 		       }
@@ -446,7 +444,7 @@ namespace Expert_Blackjack_Tutor {
 			            return hint + ":" + hintText + ":" + hintVideo;
 			          }
 			       }
-			       currentPlayersHandNumber = playersValue;
+			       currentPlayersHandNumber = Math.Min(Math.Max(playersHand.BlackjackValue - 7, 0), 10);
 				  hint = tableHardTotal[currentPlayersHandNumber, currentDealersHandNumber].Hint();
     			  return hint;
 		        }

@@ -71,8 +71,6 @@ namespace Expert_Blackjack_Tutor
         }
         public void ShuffleYesOrNo()
         {
-            SoundPlayer player = new SoundPlayer("blackjack_sounds/Shuffle.wav");
-
             // The shoe holds numDecks * 52 cards. With 6 decks that is 312, so this branch is hit
             // at exactly 234 cards left (a quarter dealt), the next at exactly 156 (half dealt),
             // and a reshuffle happens once 78 or fewer remain and bOKToSuhuffle is true.
@@ -88,6 +86,7 @@ namespace Expert_Blackjack_Tutor
             }
             else if (deck.cardsLeft() <= numDecks * 52 / 4 && bOKToSuhuffle == true)
             {
+                SoundPlayer player = new SoundPlayer("blackjack_sounds/Shuffle.wav");
                 bHalfDeck = false;
                 bQuarterDeck = false;
                 casinoPlayer.Stop();
@@ -124,9 +123,15 @@ namespace Expert_Blackjack_Tutor
 
         private void txtBet_TextChanged(object sender, EventArgs e)
         {
+            double typed;
             if (txtBet.Text == "")
             {
                 return;
+            }
+            // Pasted text passes the key filter: text that is no number puts the bet back.
+            else if (!double.TryParse(txtBet.Text, out typed))
+            {
+                txtBet.Text = Convert.ToString(bet);
             }
             else
             {
@@ -136,10 +141,11 @@ namespace Expert_Blackjack_Tutor
                     if (money == 0)
                     {
                         MessageBox.Show("You're busted! ", "Busted!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        // A busted player gets a stake of 100 saved for the next session before
-                        // the program exits.
-                        Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\ObraRia\ExpertBlackjackTutor\Game", "Stake", 100);
+                        // A busted player gets a stake of 100 saved for the next session. It is
+                        // written after Application.Exit, whose closing events (OnClosing under
+                        // Mono) save the empty bankroll.
                         Application.Exit();
+                        Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\ObraRia\ExpertBlackjackTutor\Game", "Stake", 100);
                         return;
                     }
                     MessageBox.Show("You cannot bet more than you have!");

@@ -235,7 +235,7 @@ namespace Expert_Blackjack_Tutor
             catch(Exception)
             {
                // Create the registry item where it does not exist yet.
-                Registry.CurrentUser.CreateSubKey("Software\\ObraRia\\ExpertBlackjackTutor");
+                Registry.CurrentUser.CreateSubKey("Software\\ObraRia\\ExpertBlackjackTutor").Close();
                 // This is the fallback display when no saved settings could be read.
                 lblMoney.Text = "$" + Convert.ToString(money);
             }

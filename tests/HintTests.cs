@@ -43,6 +43,12 @@ public class HintTests
             Assert.Equal("-1", table.Get<TextBox>("txtTrueCount").Text);
             Assert.Equal("Bet 1 time unit bet", table.Get<TextBox>("txtUnitBet").Text);
 
+            // Split tens, and hand one makes 21 at once: the hint is hand two's.
+            table.Click("btnStay");
+            table.Deal(10, 9, 10, 7, 1, 5);
+            table.Click("btnSplit");
+            Assert.Equal("HIT with a hard FIFTEEN vs. SEVEN.", table.Get<TextBox>("txtHintText").Text);
+
             table.Get<CheckBox>("cbCardHints").Checked = false;
             Assert.False(table.Get<Panel>("pnlHints").Visible);
         }
@@ -64,6 +70,10 @@ public class HintTests
             // A count above +1 turns twelve against a two into a stand.
             Assert.Equal("H", Hint(table, 1, 2, 10, 2).Split(':')[0]);
             Assert.Equal("S:STAND with TWELVE vs.  TWO    AND the count is GREATER than 1.:clock.avi", Hint(table, 2, 2, 10, 2));
+
+            // After a split a pair is no longer split: it reads the row of its total.
+            table.Set("bSplit", true);
+            Assert.Equal("SUR:SURRENDER with a hard SIXTEEN vs. TEN.:clock.avi", Hint(table, 0, 10, 8, 8));
         }
     }
 
@@ -90,11 +100,15 @@ public class HintTests
             // Hand one of split twos, a two and a three, reads the row for seven or less.
             table.Set("bSplit", true);
             Assert.Equal("H:HIT with a hard SEVEN or LESS vs. FOUR.:clock.avi", Hint(table, 0, 4, 2, 3));
+            Assert.Equal("H:HIT with a hard SEVEN or LESS vs. FOUR.:clock.avi", Hint(table, 0, 4, 2, 5));
+            // Hand two's pair reads the row of its total.
+            table.Set("bPlayersHand_1_Done", true);
+            Assert.Equal("H:HIT with a hard SIXTEEN vs. TEN.:clock.avi", Hint(table, 0, 10, 8, 8));
         }
     }
 
     [Fact]
-    public void TheUnitBetFollowsTheCountInAShoeAndStaysAtTwoUnitsInASingleDeck()
+    public void TheUnitBetFollowsTheCountInAShoeAndInASingleDeckOnceAQuarterIsDealt()
     {
         using (Table table = new Table())
         {
@@ -108,6 +122,13 @@ public class HintTests
             table.Choose("Reno/Tahoe - Single Deck");
             Hint(table, 4, 7, 10, 8);
             Assert.Equal("Bet 2 times unit bet", txtUnitBet.Text);
+            table.Set("bQuarterDeck", true);
+            Hint(table, 4, 7, 10, 8);
+            Assert.Equal("Bet 5 times unit bet", txtUnitBet.Text);
+            table.Set("bQuarterDeck", false);
+            table.Set("bHalfDeck", true);
+            Hint(table, -1, 7, 10, 8);
+            Assert.Equal("Bet 1 time unit bet", txtUnitBet.Text);
         }
     }
 

@@ -91,6 +91,18 @@ public class PlayTests
             Assert.Equal(110, table.Money);
             Assert.NotNull(table.Get<PictureBox>("dlrPicBox1").Image);
             Assert.True(table.Get<Button>("btnDeal").Enabled);
+
+            // Past the player's 15 at 16, the dealer still draws, and busts.
+            table.Deal(10, 10, 5, 3, 3, 10);
+            table.Click("btnStay");
+            Assert.Equal(120, table.Money);
+
+            // Where the dealer hits soft 17, ace, five, ten and ace is a hard 17 that stands.
+            table.Choose("Riverboat - No Surrender");
+            table.Deal(10, 1, 7, 5, 10, 1, 10);
+            table.Click("btnStay");
+            Assert.Equal(4, table.Form.dealerHand.CardCount);
+            Assert.Equal(120, table.Money);
         }
     }
 
@@ -143,6 +155,38 @@ public class PlayTests
             Assert.Contains(table.Messages, m => m.StartsWith("Player Hand Two wins with 18."));
             Assert.Equal(120, table.Money);
             Assert.True(table.Get<Button>("btnDeal").Enabled);
+
+            // With less than twice the bet left, each hand stakes half of the money. Hand two
+            // busts, hand one wins, and no hint is left for the busted hand.
+            table.Set("money", 15.0);
+            table.Deal(8, 10, 8, 7, 10, 5, 10);
+            table.Click("btnSplit");
+            Assert.Equal("15", table.Get<TextBox>("txtBet").Text);
+            table.Click("btnStay");
+            table.Click("btnHit");
+            Assert.Contains("Hand Two busted!", table.Messages);
+            Assert.Equal(15, table.Money);
+            Assert.Equal("", table.Get<TextBox>("txtHintText").Text.Trim());
+            Assert.DoesNotContain("You cannot bet more than you have!", table.Messages);
+
+            // A double down after a split stakes no more than the money beside hand two's stake.
+            table.Set("money", 25.0);
+            table.Deal(5, 10, 5, 7, 6, 8, 9);
+            table.Click("btnSplit");
+            table.Click("btnDblDown");
+            Assert.Equal("25", table.Get<TextBox>("txtBet").Text);
+            table.Click("btnStay");
+            Assert.Equal(30, table.Money);
+
+            // Where the dealer hits soft 17, ace, five, ten and ace is a hard 17 that stands.
+            table.Choose("Riverboat - No Surrender");
+            table.Deal(8, 1, 8, 5, 9, 9, 10, 1, 10);
+            table.Click("btnSplit");
+            table.Click("btnStay");
+            table.Click("btnStay");
+            Assert.Equal(4, table.Form.dealerHand.CardCount);
+            Assert.Contains("Hand Two is a tie.", table.Messages);
+            Assert.Equal(30, table.Money);
         }
     }
 
@@ -157,6 +201,14 @@ public class PlayTests
             table.Click("btnSurrender");
             Assert.Equal(95, table.Money);
             Assert.True(table.Get<Button>("btnDeal").Enabled);
+
+            // Surrendering hand two of a split takes no card; the dealer plays against hand one.
+            table.Deal(8, 10, 8, 7, 10, 5, 10, 10);
+            table.Click("btnSplit");
+            table.Click("btnStay");
+            table.Click("btnSurrender");
+            Assert.Equal(2, table.Form.playersHandTwo.CardCount);
+            Assert.Equal(100, table.Money);
 
             table.Choose("Vegas Strip - No Surrender");
             table.Deal(10, 10, 6, 10);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -104,6 +105,17 @@ public class StartTests
             Assert.False(help.Visible);
 
             table.Choose("Europe");
+            File.Move("blackjack_help/help.htm", "help.htm.away");
+            try
+            {
+                table.Click("btnHelp");
+            }
+            finally
+            {
+                File.Move("help.htm.away", "blackjack_help/help.htm");
+            }
+            Assert.False(help.Visible);
+
             table.Click("btnHelp");
             Assert.True(help.Visible);
             Assert.Contains("Double Down", help.Controls[0].Text);
@@ -159,6 +171,7 @@ public class StartTests
             Assert.True(table.RunsToItsEnd(delegate { table.Set("money", 0.0); txtBet.Text = "10"; }));
             Assert.Equal("You're busted! ", table.Messages[0]);
             Assert.DoesNotContain("Try again.", table.Messages);
+            Assert.Equal("100", Registry.GetValue(Table.Game, "Stake", null).ToString());
         }
     }
 }
