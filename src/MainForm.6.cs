@@ -18,6 +18,13 @@ namespace Expert_Blackjack_Tutor
                 return;
             }
 
+            // A split hand's settlements each turn the hole card; it is counted once a deal.
+            if (bHoleCardCounted)
+            {
+                return;
+            }
+            bHoleCardCounted = true;
+
             int card = 0;
             int trueCount = 0;
             int DeckCount = deck.DeckCount;

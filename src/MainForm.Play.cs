@@ -93,6 +93,7 @@ namespace Expert_Blackjack_Tutor
                 }
             }
             ClearSplitState();
+            bHoleCardCounted = false;
 
             // Clear the table and hide again what only a split or a turned hole card shows.
             for (int hand = 0; hand <= 2; hand++)

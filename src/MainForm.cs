@@ -84,6 +84,7 @@ namespace Expert_Blackjack_Tutor
 
         private bool bSplitBlackJackOne;
         private bool bSplitBlackJackTwo;
+        private bool bHoleCardCounted;
 
         string keyValue = string.Empty;
         string amtValue = string.Empty;

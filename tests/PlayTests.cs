@@ -154,6 +154,8 @@ public class PlayTests
             Assert.Contains(table.Messages, m => m.StartsWith("Player Hand One wins with 18."));
             Assert.Contains(table.Messages, m => m.StartsWith("Player Hand Two wins with 18."));
             Assert.Equal(120, table.Money);
+            // The hole card's ten is counted once, with the two tens drawn.
+            Assert.Equal(-3, table.Get<Deck>("deck").DeckCount);
             Assert.True(table.Get<Button>("btnDeal").Enabled);
 
             // With less than twice the bet left, each hand stakes half of the money. Hand two
