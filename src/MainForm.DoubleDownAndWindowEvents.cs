@@ -129,8 +129,8 @@ namespace Expert_Blackjack_Tutor
                         {
                             // Speech settings are applied before each SpeakAsync. SpeakAsync
                             // returns at once, so hints can queue while the player keeps clicking.
-                            speaker.Rate = Convert.ToInt32(-3);
-                            speaker.Volume = Convert.ToInt32(100);
+                            speaker.Rate = -3;
+                            speaker.Volume = 100;
                             speaker.SpeakAsync(hintText);
                         }
 
@@ -184,8 +184,8 @@ namespace Expert_Blackjack_Tutor
                         txtTrueCount.Text = deck.DeckCount.ToString();
                         if (cbVoice.Checked)
                         {
-                            speaker.Rate = Convert.ToInt32(-3);
-                            speaker.Volume = Convert.ToInt32(100);
+                            speaker.Rate = -3;
+                            speaker.Volume = 100;
                             speaker.SpeakAsync(hintText);
                         }
 
@@ -236,8 +236,8 @@ namespace Expert_Blackjack_Tutor
                         txtTrueCount.Text = deck.DeckCount.ToString();
                         if (cbVoice.Checked)
                         {
-                            speaker.Rate = Convert.ToInt32(-3);
-                            speaker.Volume = Convert.ToInt32(100);
+                            speaker.Rate = -3;
+                            speaker.Volume = 100;
                             speaker.SpeakAsync(hintText);
                         }
 

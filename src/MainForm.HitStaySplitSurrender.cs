@@ -92,8 +92,8 @@ namespace Expert_Blackjack_Tutor
                     {
                         // SpeechSynthesizer.Rate runs from -10 to 10, so -3 speaks a little slower
                         // than normal; Volume runs from 0 to 100, so 100 is full volume.
-                        speaker.Rate = System.Convert.ToInt32(-3);
-                        speaker.Volume = System.Convert.ToInt32(100);
+                        speaker.Rate = -3;
+                        speaker.Volume = 100;
                         // SpeakAsync returns at once, so the form stays responsive while the hint
                         // is read aloud.
                         speaker.SpeakAsync(hintText);
@@ -153,8 +153,8 @@ namespace Expert_Blackjack_Tutor
                         
                         if (cbVoice.Checked == true)
                         {
-                            speaker.Rate = System.Convert.ToInt32(-3);
-                            speaker.Volume = System.Convert.ToInt32(100);
+                            speaker.Rate = -3;
+                            speaker.Volume = 100;
                             speaker.SpeakAsync(hintText);
                         }
 						#endregion
@@ -220,8 +220,8 @@ namespace Expert_Blackjack_Tutor
 
                         if (cbVoice.Checked == true)
                         {
-                            speaker.Rate = System.Convert.ToInt32(-3);
-                            speaker.Volume = System.Convert.ToInt32(100);
+                            speaker.Rate = -3;
+                            speaker.Volume = 100;
                             speaker.SpeakAsync(hintText);
                         }
 						#endregion
@@ -357,8 +357,8 @@ namespace Expert_Blackjack_Tutor
                     txtHintText.DeselectAll();
                     if (cbVoice.Checked == true)
                     {
-                        speaker.Rate = System.Convert.ToInt32(-3);
-                        speaker.Volume = System.Convert.ToInt32(100);
+                        speaker.Rate = -3;
+                        speaker.Volume = 100;
                         speaker.SpeakAsync(hintText);
                     }
 				} 
@@ -402,8 +402,8 @@ namespace Expert_Blackjack_Tutor
 					txtHintText.DeselectAll();
                     if (cbVoice.Checked == true)
                     {
-                        speaker.Rate = System.Convert.ToInt32(-3);
-                        speaker.Volume = System.Convert.ToInt32(100);
+                        speaker.Rate = -3;
+                        speaker.Volume = 100;
                         speaker.SpeakAsync(hintText);
                     }
 				}
@@ -562,8 +562,8 @@ namespace Expert_Blackjack_Tutor
 
                 if (cbVoice.Checked == true)
                 {
-                    speaker.Rate = System.Convert.ToInt32(-3);
-                    speaker.Volume = System.Convert.ToInt32(100);
+                    speaker.Rate = -3;
+                    speaker.Volume = 100;
                     speaker.SpeakAsync(hintText);
                 }
                 #endregion
@@ -755,8 +755,8 @@ namespace Expert_Blackjack_Tutor
 
             if (cbVoice.Checked == true)
             {
-                speaker.Rate = System.Convert.ToInt32(-3);
-                speaker.Volume = System.Convert.ToInt32(100);
+                speaker.Rate = -3;
+                speaker.Volume = 100;
                 speaker.SpeakAsync(hintText);
             }
 
@@ -787,8 +787,8 @@ namespace Expert_Blackjack_Tutor
                                 
                 if (cbVoice.Checked == true)
                 {
-                    speaker.Rate = System.Convert.ToInt32(-3);
-                    speaker.Volume = System.Convert.ToInt32(100);
+                    speaker.Rate = -3;
+                    speaker.Volume = 100;
                     speaker.SpeakAsync(hintText);
                 }
 
@@ -962,8 +962,8 @@ namespace Expert_Blackjack_Tutor
 
 					if (cbVoice.Checked == true)
 					{
-						speaker.Rate = System.Convert.ToInt32(-3);
-						speaker.Volume = System.Convert.ToInt32(100);
+						speaker.Rate = -3;
+						speaker.Volume = 100;
 						speaker.SpeakAsync(hintText);
 					}
 				} 

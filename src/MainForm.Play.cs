@@ -159,8 +159,8 @@ namespace Expert_Blackjack_Tutor
 
             if (cbVoice.Checked == true)
             {
-                speaker.Rate = System.Convert.ToInt32(-3);
-                speaker.Volume = System.Convert.ToInt32(100);
+                speaker.Rate = -3;
+                speaker.Volume = 100;
                 speaker.SpeakAsync(hintText);
             }
         }
