@@ -72,9 +72,6 @@ namespace Expert_Blackjack_Tutor {
                                            + dealerHand.getCard(6) + "  "
                                            + dealerHand.getCard(7);
 
-                     suit = card.SuitAsString.ToString();
-                     int x1 = card.Value;
-                     value = x1.ToString();
                      // The remaining deck count is refreshed after every draw.
                      txtTrueCount.Text = deck.DeckCount.ToString();
 
@@ -124,10 +121,9 @@ namespace Expert_Blackjack_Tutor {
                     // the checks below and the later comparisons skip it.
                     if (dealerBlackJackValue>21) {
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x=card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         // The file name is the card's numeric value followed by the first letter
                         // of its suit, under a relative "blackjack_images" folder, so it resolves
                         // against the current working directory. Image.FromFile throws if the file
@@ -252,10 +248,9 @@ namespace Expert_Blackjack_Tutor {
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
 
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
@@ -269,10 +264,9 @@ namespace Expert_Blackjack_Tutor {
                     else
                         if (dealerBlackJackValue > playersBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/"
                                 + value + suit + ".png");
 
@@ -312,10 +306,9 @@ namespace Expert_Blackjack_Tutor {
 
                     else if (dealerBlackJackValue < playersBlackJackValue) {
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         // A winning hand is paid even money: the stake is added to the bankroll
@@ -370,10 +363,9 @@ namespace Expert_Blackjack_Tutor {
                                         + "\n"
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
                          card = dealerHand.getCard(0);
-                         suit = card.SuitAsString.ToString();
+                         suit = card.SuitAsString;
                          suit = suit.Substring(0, 1);
-                         int x = card.Value;
-                         value = x.ToString();
+                         value = card.Value.ToString();
                          dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit    + ".png");
 
                          msg = "Hand Two is a tie.";
@@ -385,10 +377,9 @@ namespace Expert_Blackjack_Tutor {
                          if (dealerBlackJackValue > handTwoBlackJackValue) {
 
                            card = dealerHand.getCard(0);
-                           suit = card.SuitAsString.ToString();
+                           suit = card.SuitAsString;
                            suit = suit.Substring(0, 1);
-                           int x = card.Value;
-                           value = x.ToString();
+                           value = card.Value.ToString();
                            dlrPicBox1.Image = Image.FromFile("blackjack_images/"
                                + value + suit + ".png");
 
@@ -430,10 +421,9 @@ namespace Expert_Blackjack_Tutor {
 
                          else if (dealerBlackJackValue < handTwoBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betTwo;
@@ -499,10 +489,9 @@ namespace Expert_Blackjack_Tutor {
                                         + "\n"
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
@@ -514,10 +503,9 @@ namespace Expert_Blackjack_Tutor {
                     else
                         if (dealerBlackJackValue > playersBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit  + ".png");
 
                             money = money - betOne;
@@ -553,10 +541,9 @@ namespace Expert_Blackjack_Tutor {
 
                         else if (dealerBlackJackValue < playersBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betOne;
@@ -617,10 +604,9 @@ namespace Expert_Blackjack_Tutor {
                                         + "\n"
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
@@ -632,10 +618,9 @@ namespace Expert_Blackjack_Tutor {
                     else
                         if (dealerBlackJackValue > handTwoBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money - betTwo;
@@ -671,10 +656,9 @@ namespace Expert_Blackjack_Tutor {
 
                         else if (dealerBlackJackValue < handTwoBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betTwo;
@@ -737,10 +721,9 @@ namespace Expert_Blackjack_Tutor {
                                         + "\n"
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
@@ -752,10 +735,9 @@ namespace Expert_Blackjack_Tutor {
                     else
                         if (dealerBlackJackValue > playersBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money - betOne;
@@ -788,10 +770,9 @@ namespace Expert_Blackjack_Tutor {
 
                         else if (dealerBlackJackValue < playersBlackJackValue) {
                             card = dealerHand.getCard(0);
-                            suit = card.SuitAsString.ToString();
+                            suit = card.SuitAsString;
                             suit = suit.Substring(0, 1);
-                            int x = card.Value;
-                            value = x.ToString();
+                            value = card.Value.ToString();
                             dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                             money = money + betOne;
@@ -841,10 +822,9 @@ namespace Expert_Blackjack_Tutor {
                                         + "\n"
                                         + dealerHand.getCard(6) + "  " + dealerHand.getCard(7);
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                             + ".png");
 
@@ -857,10 +837,9 @@ namespace Expert_Blackjack_Tutor {
 
                     else if (dealerBlackJackValue > handTwoBlackJackValue) {
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money - betTwo;
@@ -892,10 +871,9 @@ namespace Expert_Blackjack_Tutor {
 
                     else if (dealerBlackJackValue < handTwoBlackJackValue) {
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money + betTwo;
@@ -980,8 +958,6 @@ namespace Expert_Blackjack_Tutor {
                                        + dealerHand.getCard(6) + "  "
                                        + dealerHand.getCard(7);
 
-                    suit = card.SuitAsString.ToString();
-                    value = dealerHand.getCard(lastPlace - 1).Value.ToString();
                     txtTrueCount.Text = deck.DeckCount.ToString();
 
                     msg = "Dealer hits and get the " + dealerHand.getCard(lastPlace- 1);
@@ -1035,10 +1011,9 @@ namespace Expert_Blackjack_Tutor {
                         ShowResults(msg);
 
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x = card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
                         addDealersHoleCard(dealerHand.getCard(0).Value);
                         txtTrueCount.Text = deck.DeckCount.ToString();
@@ -1070,10 +1045,9 @@ namespace Expert_Blackjack_Tutor {
                         ShowResults(msg);
 
                         card = dealerHand.getCard(0);
-                        suit = card.SuitAsString.ToString();
+                        suit = card.SuitAsString;
                         suit = suit.Substring(0, 1);
-                        int x=card.Value;
-                        value = x.ToString();
+                        value = card.Value.ToString();
                         dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                         money = money - bet;
@@ -1117,10 +1091,9 @@ namespace Expert_Blackjack_Tutor {
                 // the bankroll.
                 if (dealerBlackJackValue == playersBlackJackValue) {
                     card = dealerHand.getCard(0);
-                    suit = card.SuitAsString.ToString();
+                    suit = card.SuitAsString;
                     suit = suit.Substring(0, 1);
-                    int x = card.Value;
-                    value = x.ToString();
+                    value = card.Value.ToString();
                     dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit
                         + ".png");
 
@@ -1149,10 +1122,9 @@ namespace Expert_Blackjack_Tutor {
                // With the dealer ahead after standing, the whole bet comes off the bankroll.
                if (dealerBlackJackValue > playersBlackJackValue) {
                     card = dealerHand.getCard(0);
-                    suit = card.SuitAsString.ToString();
+                    suit = card.SuitAsString;
                     suit = suit.Substring(0, 1);
-                    int x = card.Value;
-                    value = x.ToString();
+                    value = card.Value.ToString();
                     dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
                     money = money - bet;
                     lblMoney.Text = "$" + Convert.ToString(money);
@@ -1186,10 +1158,9 @@ namespace Expert_Blackjack_Tutor {
                // With the player ahead after the dealer stands, the bet is paid at even money.
                if (dealerBlackJackValue < playersBlackJackValue) {
                     card = dealerHand.getCard(0);
-                    suit = card.SuitAsString.ToString();
+                    suit = card.SuitAsString;
                     suit = suit.Substring(0, 1);
-                    int x = card.Value;
-                    value = x.ToString();
+                    value = card.Value.ToString();
                     dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                     money = money + bet;
@@ -1222,10 +1193,9 @@ namespace Expert_Blackjack_Tutor {
 
 
                 card = dealerHand.getCard(0);
-                suit = card.SuitAsString.ToString();
+                suit = card.SuitAsString;
                 suit = suit.Substring(0, 1);
-                int z = card.Value;
-                value = z.ToString();
+                value = card.Value.ToString();
                 dlrPicBox1.Image = Image.FromFile("blackjack_images/" + value + suit + ".png");
 
                 addDealersHoleCard(dealerHand.getCard(0).Value);

@@ -298,11 +298,6 @@ namespace Expert_Blackjack_Tutor
                          playersHandTwo.getCard(5) + "\n" + playersHandTwo.getCard(6) + "  " +
                          playersHandTwo.getCard(7);
 
-                        card = dealerHand.getCard(0);//Extracting First Dealer Card, NOT SHOWN JUST YET
-                        string suit = card.SuitAsString.ToString();
-                        suit = suit.Substring(0, 1);
-                        int cardValue = card.Value;
-                        cardValue.ToString();
 
                         txtTrueCount.Text = deck.DeckCount.ToString();
 

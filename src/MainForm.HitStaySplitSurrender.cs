@@ -270,10 +270,9 @@ namespace Expert_Blackjack_Tutor
 					// The dealer's hole card image file is named from the card value plus the
 					// first letter of the suit text, e.g. value 12 with a suit starting "X" gives
 					// "12X.png" in the blackjack_images folder.
-					String suit = card.SuitAsString.ToString();
+					String suit = card.SuitAsString;
 					suit = suit.Substring(0, 1);
-					int val = card.Value;
-					String cVal = val.ToString();
+					String cVal = card.Value.ToString();
 
 					#endregion
 
@@ -689,10 +688,9 @@ namespace Expert_Blackjack_Tutor
 			#region Display Player Card
 			// Show the first card that was pushed to the PlayerHandTwo
             card = playersHandTwo.getCard(0);
-            String suit = card.SuitAsString.ToString();
+            String suit = card.SuitAsString;
             suit = suit.Substring(0, 1);
-            int val = card.Value;
-            String cVal = val.ToString();
+            String cVal = card.Value.ToString();
             // The moved card's old picture in hand one's second slot is cleared, and the card is
             // shown as hand two's first card.
             plrPicBox2.Image = null;
@@ -891,10 +889,9 @@ namespace Expert_Blackjack_Tutor
 
 					// Dealer's hole card image name
 					card = dealerHand.getCard(0);
-					string suit = card.SuitAsString.ToString();
+					string suit = card.SuitAsString;
 					suit = suit.Substring(0, 1);
-					int val = card.Value;
-					string cVal = val.ToString();
+					string cVal = card.Value.ToString();
 							
 					// Handle Player BUST or 21
 					if (handTwoBlackJackValue > 21)
@@ -1002,7 +999,7 @@ namespace Expert_Blackjack_Tutor
 
 					// Dealer's hole card image name
 					card = dealerHand.getCard(0);
-					string suit = card.SuitAsString.ToString();
+					string suit = card.SuitAsString;
 					suit = suit.Substring(0, 1);
 					string cVal = card.Value.ToString();
 
