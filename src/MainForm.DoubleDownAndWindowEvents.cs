@@ -298,7 +298,6 @@ namespace Expert_Blackjack_Tutor
                          playersHandTwo.getCard(5) + "\n" + playersHandTwo.getCard(6) + "  " +
                          playersHandTwo.getCard(7);
 
-
                         txtTrueCount.Text = deck.DeckCount.ToString();
 
 

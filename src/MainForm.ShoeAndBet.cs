@@ -26,7 +26,6 @@ namespace Expert_Blackjack_Tutor
             bHoleCardCounted = true;
 
             int card = 0;
-            int trueCount = 0;
             int DeckCount = deck.DeckCount;
 
             // Any value of 10 or more is counted as 10, so all such cards fall into case 10.
@@ -42,10 +41,8 @@ namespace Expert_Blackjack_Tutor
             switch (card)
             {
                 case 1:
-                    trueCount++;
                     break;
                 case 2:
-                    DeckCount = DeckCount;
                     break;
                 case 3:
                     DeckCount = DeckCount + 1;
@@ -62,13 +59,10 @@ namespace Expert_Blackjack_Tutor
                     DeckCount = DeckCount + 1;
                     break;
                 case 7:
-                    DeckCount = DeckCount;
                     break;
                 case 8:
-                    DeckCount = DeckCount;
                     break;
                 case 9:
-                    DeckCount = DeckCount;
                     break;
                 case 10:
                     DeckCount = DeckCount - 1;
@@ -80,7 +74,7 @@ namespace Expert_Blackjack_Tutor
         {
             // The shoe holds numDecks * 52 cards. With 6 decks that is 312, so this branch is hit
             // at exactly 234 cards left (a quarter dealt), the next at exactly 156 (half dealt),
-            // and a reshuffle happens once 78 or fewer remain and bOKToSuhuffle is true.
+            // and a reshuffle happens once 78 or fewer remain and bOKToShuffle is true.
             if (deck.cardsLeft() == (numDecks * 52) - (numDecks * 52 / 4))
             {
                 bHalfDeck = false;
@@ -91,7 +85,7 @@ namespace Expert_Blackjack_Tutor
                 bHalfDeck = true;
                 bQuarterDeck = false;
             }
-            else if (deck.cardsLeft() <= numDecks * 52 / 4 && bOKToSuhuffle == true)
+            else if (deck.cardsLeft() <= numDecks * 52 / 4 && bOKToShuffle == true)
             {
                 SoundPlayer player = new SoundPlayer("blackjack_sounds/Shuffle.wav");
                 bHalfDeck = false;

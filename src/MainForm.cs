@@ -121,7 +121,7 @@ namespace Expert_Blackjack_Tutor
 
 
         private int DealersUpCardsTotal;
-        bool bOKToSuhuffle;
+        bool bOKToShuffle;
 
         // ****************************************************************************************************************
         // ****************************************************************************************************************
@@ -277,9 +277,9 @@ namespace Expert_Blackjack_Tutor
             {
                 // The shuffle check runs only while this flag is true. It is cleared right after,
                 // so calls from elsewhere do not reshuffle.
-                this.bOKToSuhuffle = true;
+                this.bOKToShuffle = true;
                 ShuffleYesOrNo();
-                this.bOKToSuhuffle = false;
+                this.bOKToShuffle = false;
 
                 // The hint setting is sampled at each deal, so a change takes effect from the next
                 // hand.
