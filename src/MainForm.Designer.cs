@@ -20,14 +20,14 @@ namespace Expert_Blackjack_Tutor
             this.pnlHints = new System.Windows.Forms.Panel();
             this.pnlPlayerInfo = new System.Windows.Forms.Panel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.pnlButtons = new System.Windows.Forms.Panel();
             this.btnSurrender = new System.Windows.Forms.Button();
             this.btnSplit = new System.Windows.Forms.Button();
             this.btnStay = new System.Windows.Forms.Button();
             this.btnHit = new System.Windows.Forms.Button();
             this.btnDblDown = new System.Windows.Forms.Button();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.grpDealersHand = new System.Windows.Forms.GroupBox();
+            this.grpPlayersHand = new System.Windows.Forms.GroupBox();
             this.cbCardHints = new System.Windows.Forms.CheckBox();
             this.cmbLocation = new System.Windows.Forms.ComboBox();
             this.lblDealersCards = new System.Windows.Forms.Label();
@@ -38,8 +38,8 @@ namespace Expert_Blackjack_Tutor
             this.lblPlayersBlackjackValue = new System.Windows.Forms.Label();
             this.lblMoney = new System.Windows.Forms.Label();
             this.txtBet = new System.Windows.Forms.TextBox();
-            this.label8 = new System.Windows.Forms.Label();
-            this.lblDecks = new System.Windows.Forms.Label();
+            this.lblBet = new System.Windows.Forms.Label();
+            this.lblCasinoLocation = new System.Windows.Forms.Label();
             this.txtDealersCards = new System.Windows.Forms.Label();
             this.txtDealersNewCard = new System.Windows.Forms.Label();
             this.txtPlayersCards = new System.Windows.Forms.Label();
@@ -47,7 +47,7 @@ namespace Expert_Blackjack_Tutor
             this.txtPlayersBlackjackValue = new System.Windows.Forms.Label();
             this.btnDeal = new System.Windows.Forms.Button();
             this.btnQuit = new System.Windows.Forms.Button();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.grpHandTwo = new System.Windows.Forms.GroupBox();
             this.lblSplit = new System.Windows.Forms.Label();
             this.txtHandTwoBlackjackValue = new System.Windows.Forms.Label();
             this.lblHandTwoBlackjackValue = new System.Windows.Forms.Label();
@@ -63,7 +63,7 @@ namespace Expert_Blackjack_Tutor
             this.lblDealersUpCards = new System.Windows.Forms.Label();
             this.txtDealersUpCards = new System.Windows.Forms.Label();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.txtDealersBlackjackValue = new System.Windows.Forms.Label();
             this.cbVoice = new System.Windows.Forms.CheckBox();
             this.dlrPicBox1 = new System.Windows.Forms.PictureBox();
@@ -95,12 +95,12 @@ namespace Expert_Blackjack_Tutor
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.groupBox1.SuspendLayout();
-            this.groupBox3.SuspendLayout();
+            this.grpDealersHand.SuspendLayout();
+            this.grpPlayersHand.SuspendLayout();
+            this.grpHandTwo.SuspendLayout();
             this.pnlDealerInfo.SuspendLayout();
             this.pnlPlayerInfo.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
             this.pnlHints.SuspendLayout();
             this.pnlBets.SuspendLayout();
             this.SuspendLayout();
@@ -108,25 +108,25 @@ namespace Expert_Blackjack_Tutor
             // menuStrip1
             //
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1});
+            this.aboutToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(900, 24);
             this.menuStrip1.Text = "menuStrip1";
             //
-            // toolStripMenuItem1
+            // aboutToolStripMenuItem
             //
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(52, 20);
-            this.toolStripMenuItem1.Text = "About";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             //
-            // lblDecks
+            // lblCasinoLocation
             //
-            this.lblDecks.AutoSize = true;
-            this.lblDecks.Location = new System.Drawing.Point(12, 36);
-            this.lblDecks.Name = "lblDecks";
-            this.lblDecks.Text = "Casino location:";
+            this.lblCasinoLocation.AutoSize = true;
+            this.lblCasinoLocation.Location = new System.Drawing.Point(12, 36);
+            this.lblCasinoLocation.Name = "lblCasinoLocation";
+            this.lblCasinoLocation.Text = "Casino location:";
             //
             // cmbLocation
             //
@@ -172,12 +172,12 @@ namespace Expert_Blackjack_Tutor
             this.btnHelp.UseVisualStyleBackColor = false;
             this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             //
-            // label8
+            // lblBet
             //
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(12, 68);
-            this.label8.Name = "label8";
-            this.label8.Text = "Bet $";
+            this.lblBet.AutoSize = true;
+            this.lblBet.Location = new System.Drawing.Point(12, 68);
+            this.lblBet.Name = "lblBet";
+            this.lblBet.Text = "Bet $";
             //
             // txtBet
             //
@@ -227,63 +227,63 @@ namespace Expert_Blackjack_Tutor
             this.splitContainer1.Location = new System.Drawing.Point(12, 96);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer1.Panel1.Controls.Add(this.groupBox2);
-            this.splitContainer1.Panel2.Controls.Add(this.groupBox1);
-            this.splitContainer1.Panel2.Controls.Add(this.groupBox3);
+            this.splitContainer1.Panel1.Controls.Add(this.grpDealersHand);
+            this.splitContainer1.Panel2.Controls.Add(this.grpPlayersHand);
+            this.splitContainer1.Panel2.Controls.Add(this.grpHandTwo);
             this.splitContainer1.Size = new System.Drawing.Size(600, 360);
             this.splitContainer1.SplitterDistance = 115;
             this.splitContainer1.TabStop = false;
             //
-            // groupBox2
+            // grpDealersHand
             //
-            this.groupBox2.BackColor = System.Drawing.Color.DarkGreen;
-            this.groupBox2.Controls.Add(this.dlrPicBox1);
-            this.groupBox2.Controls.Add(this.dlrPicBox2);
-            this.groupBox2.Controls.Add(this.dlrPicBox3);
-            this.groupBox2.Controls.Add(this.dlrPicBox4);
-            this.groupBox2.Controls.Add(this.dlrPicBox5);
-            this.groupBox2.Controls.Add(this.dlrPicBox6);
-            this.groupBox2.Controls.Add(this.dlrPicBox7);
-            this.groupBox2.Controls.Add(this.dlrPicBox8);
-            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBox2.ForeColor = System.Drawing.Color.White;
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Text = "Dealer's Hand";
+            this.grpDealersHand.BackColor = System.Drawing.Color.DarkGreen;
+            this.grpDealersHand.Controls.Add(this.dlrPicBox1);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox2);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox3);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox4);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox5);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox6);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox7);
+            this.grpDealersHand.Controls.Add(this.dlrPicBox8);
+            this.grpDealersHand.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grpDealersHand.ForeColor = System.Drawing.Color.White;
+            this.grpDealersHand.Name = "grpDealersHand";
+            this.grpDealersHand.Text = "Dealer's Hand";
             //
-            // groupBox1
+            // grpPlayersHand
             //
-            this.groupBox1.BackColor = System.Drawing.Color.DarkGreen;
-            this.groupBox1.Controls.Add(this.plrPicBox1);
-            this.groupBox1.Controls.Add(this.plrPicBox2);
-            this.groupBox1.Controls.Add(this.plrPicBox3);
-            this.groupBox1.Controls.Add(this.plrPicBox4);
-            this.groupBox1.Controls.Add(this.plrPicBox5);
-            this.groupBox1.Controls.Add(this.plrPicBox6);
-            this.groupBox1.Controls.Add(this.plrPicBox7);
-            this.groupBox1.Controls.Add(this.plrPicBox8);
-            this.groupBox1.ForeColor = System.Drawing.Color.White;
-            this.groupBox1.Location = new System.Drawing.Point(0, 0);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(600, 115);
-            this.groupBox1.Text = "Player's Hand";
+            this.grpPlayersHand.BackColor = System.Drawing.Color.DarkGreen;
+            this.grpPlayersHand.Controls.Add(this.plrPicBox1);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox2);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox3);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox4);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox5);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox6);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox7);
+            this.grpPlayersHand.Controls.Add(this.plrPicBox8);
+            this.grpPlayersHand.ForeColor = System.Drawing.Color.White;
+            this.grpPlayersHand.Location = new System.Drawing.Point(0, 0);
+            this.grpPlayersHand.Name = "grpPlayersHand";
+            this.grpPlayersHand.Size = new System.Drawing.Size(600, 115);
+            this.grpPlayersHand.Text = "Player's Hand";
             //
-            // groupBox3
+            // grpHandTwo
             //
-            this.groupBox3.BackColor = System.Drawing.Color.DarkGreen;
-            this.groupBox3.Controls.Add(this.plrPicBox9);
-            this.groupBox3.Controls.Add(this.plrPicBox10);
-            this.groupBox3.Controls.Add(this.plrPicBox11);
-            this.groupBox3.Controls.Add(this.plrPicBox12);
-            this.groupBox3.Controls.Add(this.plrPicBox13);
-            this.groupBox3.Controls.Add(this.plrPicBox14);
-            this.groupBox3.Controls.Add(this.plrPicBox15);
-            this.groupBox3.Controls.Add(this.plrPicBox16);
-            this.groupBox3.ForeColor = System.Drawing.Color.White;
-            this.groupBox3.Location = new System.Drawing.Point(0, 125);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(600, 115);
-            this.groupBox3.Text = "Player's Hand Two";
-            this.groupBox3.Visible = false;
+            this.grpHandTwo.BackColor = System.Drawing.Color.DarkGreen;
+            this.grpHandTwo.Controls.Add(this.plrPicBox9);
+            this.grpHandTwo.Controls.Add(this.plrPicBox10);
+            this.grpHandTwo.Controls.Add(this.plrPicBox11);
+            this.grpHandTwo.Controls.Add(this.plrPicBox12);
+            this.grpHandTwo.Controls.Add(this.plrPicBox13);
+            this.grpHandTwo.Controls.Add(this.plrPicBox14);
+            this.grpHandTwo.Controls.Add(this.plrPicBox15);
+            this.grpHandTwo.Controls.Add(this.plrPicBox16);
+            this.grpHandTwo.ForeColor = System.Drawing.Color.White;
+            this.grpHandTwo.Location = new System.Drawing.Point(0, 125);
+            this.grpHandTwo.Name = "grpHandTwo";
+            this.grpHandTwo.Size = new System.Drawing.Size(600, 115);
+            this.grpHandTwo.Text = "Player's Hand Two";
+            this.grpHandTwo.Visible = false;
             //
             // dlrPicBox1
             //
@@ -649,18 +649,18 @@ namespace Expert_Blackjack_Tutor
             this.lblSplit.Visible = false;
             this.lblSplit.ForeColor = System.Drawing.Color.Red;
             //
-            // panel1
+            // pnlButtons
             //
-            this.panel1.Controls.Add(this.btnDeal);
-            this.panel1.Controls.Add(this.btnHit);
-            this.panel1.Controls.Add(this.btnStay);
-            this.panel1.Controls.Add(this.btnDblDown);
-            this.panel1.Controls.Add(this.btnSplit);
-            this.panel1.Controls.Add(this.btnSurrender);
-            this.panel1.Controls.Add(this.btnQuit);
-            this.panel1.Location = new System.Drawing.Point(12, 464);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(600, 32);
+            this.pnlButtons.Controls.Add(this.btnDeal);
+            this.pnlButtons.Controls.Add(this.btnHit);
+            this.pnlButtons.Controls.Add(this.btnStay);
+            this.pnlButtons.Controls.Add(this.btnDblDown);
+            this.pnlButtons.Controls.Add(this.btnSplit);
+            this.pnlButtons.Controls.Add(this.btnSurrender);
+            this.pnlButtons.Controls.Add(this.btnQuit);
+            this.pnlButtons.Location = new System.Drawing.Point(12, 464);
+            this.pnlButtons.Name = "pnlButtons";
+            this.pnlButtons.Size = new System.Drawing.Size(600, 32);
             //
             // btnDeal
             //
@@ -816,11 +816,11 @@ namespace Expert_Blackjack_Tutor
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(255)))));
             this.ClientSize = new System.Drawing.Size(900, 576);
             this.Controls.Add(this.menuStrip1);
-            this.Controls.Add(this.lblDecks);
+            this.Controls.Add(this.lblCasinoLocation);
             this.Controls.Add(this.cmbLocation);
             this.Controls.Add(this.lblLocation);
             this.Controls.Add(this.btnHelp);
-            this.Controls.Add(this.label8);
+            this.Controls.Add(this.lblBet);
             this.Controls.Add(this.txtBet);
             this.Controls.Add(this.lblMoney);
             this.Controls.Add(this.cbCardHints);
@@ -829,7 +829,7 @@ namespace Expert_Blackjack_Tutor
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.pnlDealerInfo);
             this.Controls.Add(this.pnlPlayerInfo);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.pnlButtons);
             this.Controls.Add(this.pnlHints);
             this.Controls.Add(this.pnlBets);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -845,14 +845,14 @@ namespace Expert_Blackjack_Tutor
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox3.ResumeLayout(false);
+            this.grpDealersHand.ResumeLayout(false);
+            this.grpPlayersHand.ResumeLayout(false);
+            this.grpHandTwo.ResumeLayout(false);
             this.pnlDealerInfo.ResumeLayout(false);
             this.pnlDealerInfo.PerformLayout();
             this.pnlPlayerInfo.ResumeLayout(false);
             this.pnlPlayerInfo.PerformLayout();
-            this.panel1.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
             this.pnlHints.ResumeLayout(false);
             this.pnlHints.PerformLayout();
             this.pnlBets.ResumeLayout(false);
@@ -868,13 +868,13 @@ namespace Expert_Blackjack_Tutor
         private System.Windows.Forms.Panel pnlHints;
         private System.Windows.Forms.Panel pnlPlayerInfo;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel pnlButtons;
         private System.Windows.Forms.Button btnSurrender;
         private System.Windows.Forms.Button btnSplit;
         private System.Windows.Forms.Button btnStay;
         private System.Windows.Forms.Button btnHit;
         private System.Windows.Forms.Button btnDblDown;
-        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox grpDealersHand;
         private System.Windows.Forms.PictureBox dlrPicBox7;
         private System.Windows.Forms.PictureBox dlrPicBox6;
         private System.Windows.Forms.PictureBox dlrPicBox5;
@@ -883,7 +883,7 @@ namespace Expert_Blackjack_Tutor
         private System.Windows.Forms.PictureBox dlrPicBox2;
         private System.Windows.Forms.PictureBox dlrPicBox1;
         private System.Windows.Forms.PictureBox dlrPicBox8;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox grpPlayersHand;
         private System.Windows.Forms.PictureBox plrPicBox7;
         private System.Windows.Forms.PictureBox plrPicBox6;
         private System.Windows.Forms.PictureBox plrPicBox5;
@@ -902,8 +902,8 @@ namespace Expert_Blackjack_Tutor
         private System.Windows.Forms.Label lblPlayersBlackjackValue;
         private System.Windows.Forms.Label lblMoney;
         private System.Windows.Forms.TextBox txtBet;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lblDecks;
+        private System.Windows.Forms.Label lblBet;
+        private System.Windows.Forms.Label lblCasinoLocation;
         private System.Windows.Forms.Label txtDealersCards;
         private System.Windows.Forms.Label txtDealersNewCard;
         private System.Windows.Forms.Label txtPlayersCards;
@@ -911,7 +911,7 @@ namespace Expert_Blackjack_Tutor
         private System.Windows.Forms.Label txtPlayersBlackjackValue;
         private System.Windows.Forms.Button btnDeal;
         private System.Windows.Forms.Button btnQuit;
-        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.GroupBox grpHandTwo;
         private System.Windows.Forms.PictureBox plrPicBox15;
         private System.Windows.Forms.PictureBox plrPicBox14;
         private System.Windows.Forms.PictureBox plrPicBox13;
@@ -935,7 +935,7 @@ namespace Expert_Blackjack_Tutor
         private System.Windows.Forms.Label lblDealersUpCards;
         private System.Windows.Forms.Label txtDealersUpCards;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.Label txtDealersBlackjackValue;
         private System.ComponentModel.BackgroundWorker backgroundWorker;
         private System.Windows.Forms.CheckBox cbVoice;

@@ -678,7 +678,7 @@ namespace Expert_Blackjack_Tutor
 
             // PlayerHandTwoSetup
             playersHandTwo = new BlackjackHand();
-            groupBox3.Visible = true;
+            grpHandTwo.Visible = true;
             // The pair's second card moves to the new hand two. removeCard(1) then leaves hand one
             // with only its first card, and the deal below brings it back to two cards.
             playersHandTwo.addCard(playersHand.getCard(1));
@@ -709,7 +709,7 @@ namespace Expert_Blackjack_Tutor
 			card = playersHand.getCard(1);
 			DisplayCard(card, 1, 1);
 
-            groupBox1.Text = "Player's Hand One";
+            grpPlayersHand.Text = "Player's Hand One";
 			lblSplit.Text = "Play Out Hand One";
 			lblSplit.Visible = true;
 			btnSplit.Visible = false;

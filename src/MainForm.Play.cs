@@ -105,10 +105,10 @@ namespace Expert_Blackjack_Tutor
             }
             txtDealersNewCard.Text = "";
             txtPlayersNewCard.Text = "";
-            groupBox1.Text = "Player's Hand";
+            grpPlayersHand.Text = "Player's Hand";
             lblPlayersCards.Text = "Player's Cards";
             lblPlayersBlackjackValue.Text = "Player's Blackjack Value";
-            groupBox3.Visible = false;
+            grpHandTwo.Visible = false;
             lblSplit.Visible = false;
             lblHand.Visible = false;
             lblHandTwoBlackjackValue.Visible = false;

@@ -156,7 +156,7 @@ namespace Expert_Blackjack_Tutor
             }
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAbt.Show();
         }

@@ -142,7 +142,7 @@ public class PlayTests
             Assert.True(table.Get<Button>("btnSplit").Visible);
 
             table.Click("btnSplit");
-            Assert.True(table.Get<GroupBox>("groupBox3").Visible);
+            Assert.True(table.Get<GroupBox>("grpHandTwo").Visible);
             Assert.Equal(1, table.Form.playersHandTwo.CardCount);
             Assert.Equal(18, table.Form.playersHand.BlackjackValue);
             Assert.Equal("20", table.Get<TextBox>("txtBet").Text);

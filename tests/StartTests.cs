@@ -139,13 +139,13 @@ public class StartTests
         using (Table table = new Table())
         {
             Form about = table.Get<Form>("frmAbt");
-            table.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
+            table.Get<ToolStripMenuItem>("aboutToolStripMenuItem").PerformClick();
             Assert.True(about.Visible);
             Assert.Contains("Expert Blackjack Tutor", about.Controls[0].Text);
 
             about.Close();
             Assert.False(about.Visible);
-            table.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
+            table.Get<ToolStripMenuItem>("aboutToolStripMenuItem").PerformClick();
             Assert.True(about.Visible);
         }
     }
