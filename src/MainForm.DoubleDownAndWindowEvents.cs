@@ -30,6 +30,8 @@ namespace Expert_Blackjack_Tutor
                 if (!bPlayersHand_1_Done)
                 {
                     //Get Bet
+                    if (txtBet.Text == "")
+                        txtBet.Text = Convert.ToString(bet);
                     bet = Convert.ToDouble(txtBet.Text);
 
                     //Checking for sufficient funds to go all in
@@ -264,6 +266,8 @@ namespace Expert_Blackjack_Tutor
                     if (!bPlayersHand_2_Done)
                     {
                         //Get Bet
+                        if (txtBet.Text == "")
+                            txtBet.Text = Convert.ToString(bet);
                         bet = Convert.ToDouble(txtBet.Text);
 
                         //Checking for sufficient funds to go all in
@@ -382,6 +386,8 @@ namespace Expert_Blackjack_Tutor
                         if ((bDblDownOn_Ten_Eleven_Only) && ((playersHandBlackJackValue == 10) || (playersHandBlackJackValue == 9)))
                         {
                             //Get Bet
+                            if (txtBet.Text == "")
+                                txtBet.Text = Convert.ToString(bet);
                             bet = Convert.ToDouble(txtBet.Text);
 
                             //Checking for sufficient funds to go all in
@@ -407,6 +413,8 @@ namespace Expert_Blackjack_Tutor
                         else if ((bDblDownOn_Nines_Tens_Elevens_Only) && ((playersHandBlackJackValue == 11) || (playersHandBlackJackValue == 10) || (playersHandBlackJackValue == 9)))
                         {
                             //Get Bet
+                            if (txtBet.Text == "")
+                                txtBet.Text = Convert.ToString(bet);
                             bet = Convert.ToDouble(txtBet.Text);
 
                             //Checking for sufficient funds to go all in
@@ -431,6 +439,8 @@ namespace Expert_Blackjack_Tutor
                         else
                         {
                             //Get Bet
+                            if (txtBet.Text == "")
+                                txtBet.Text = Convert.ToString(bet);
                             bet = Convert.ToDouble(txtBet.Text);
 
                             //Checking for sufficient funds to go all in

@@ -32,6 +32,8 @@ namespace Expert_Blackjack_Tutor
             txtHintText.Text = "";
 
             // **************** Verify Players Bet ****************
+            if (txtBet.Text == "")
+                txtBet.Text = System.Convert.ToString(bet);
             bet = System.Convert.ToDouble(txtBet.Text);
             txtBet.Text = System.Convert.ToString(bet);
 
@@ -518,6 +520,8 @@ namespace Expert_Blackjack_Tutor
 		private void btnStay_Click(object sender, EventArgs e)
 		{
 			// Verify Player Bet
+			if (txtBet.Text == "")
+				txtBet.Text = System.Convert.ToString(bet);
 			bet = System.Convert.ToDouble(txtBet.Text);  
 			txtBet.Text = System.Convert.ToString(bet);
 
@@ -638,6 +642,8 @@ namespace Expert_Blackjack_Tutor
             // *************************************************
 
 			// Get Bet
+            if (txtBet.Text == "")
+                txtBet.Text = System.Convert.ToString(bet);
             bet = System.Convert.ToDouble(txtBet.Text);
 			// A split puts the same stake on each hand, so the total bet doubles, e.g. a bet of 10
 			// becomes 10 + 10 = 20.
@@ -841,6 +847,8 @@ namespace Expert_Blackjack_Tutor
 			txtHintText.Text = "";
 
 			// Verify Player Bet
+			if (txtBet.Text == "")
+				txtBet.Text = System.Convert.ToString(bet);
 			bet = System.Convert.ToDouble(txtBet.Text);  
 			txtBet.Text = System.Convert.ToString(bet);
 

@@ -107,6 +107,20 @@ public class PlayTests
     }
 
     [Fact]
+    public void AnEmptyBetBoxPlaysTheHandAtTheBetAsItStands()
+    {
+        using (Table table = new Table())
+        {
+            table.Choose("Vegas Strip - Surrender Allowed");
+            table.Get<TextBox>("txtBet").Text = "";
+            table.Deal(10, 10, 9, 8);
+            table.Click("btnStay");
+            Assert.Equal(110, table.Money);
+            Assert.Equal("10", table.Get<TextBox>("txtBet").Text);
+        }
+    }
+
+    [Fact]
     public void DoubleDownDoublesTheBetForOneCardWhereTheLocationAllowsIt()
     {
         using (Table table = new Table())
